@@ -1,0 +1,519 @@
+// Stand-in for the commercial control library: toolbars manager building real menus and tool strips (Infragistics.Win.UltraWinToolbars).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinToolbars
+{
+    public enum DockedPosition
+    {
+        Top,
+        Bottom,
+        Left,
+        Right
+    }
+
+    public enum DropDownArrowStyle
+    {
+        Default,
+        DoubleRow,
+        SplitButton
+    }
+
+    public enum StateButtonMenuDisplayStyle
+    {
+        Default,
+        WhenToolHasFocus
+    }
+
+    public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
+
+    public class ToolClickEventArgs : EventArgs
+    {
+        public ToolClickEventArgs(ToolBase tool)
+        {
+            this.Tool = tool;
+        }
+
+        public ToolBase Tool { get; }
+    }
+
+    /// <summary>
+    /// Shows its toolbars in the top dock area of DockWithinContainer: a toolbar holding only
+    /// popup menus becomes a MenuStrip, any other a ToolStrip. Item Name = tool key, Text = the
+    /// caption of the tool's shared props (the key when it has none). The UI is rebuilt at EndInit
+    /// and whenever tools or toolbars are added later; clicking a button or menu item raises ToolClick.
+    /// </summary>
+    public class UltraToolbarsManager : Component, ISupportInitialize
+    {
+        internal readonly List<UltraToolbarsDockArea> DockAreas = new List<UltraToolbarsDockArea>();
+        private readonly Dictionary<UltraToolbar, ToolStrip> strips = new Dictionary<UltraToolbar, ToolStrip>();
+        private readonly Dictionary<Control, ToolStripControlHost> hosts = new Dictionary<Control, ToolStripControlHost>();
+        private readonly List<SharedProps> shown = new List<SharedProps>();
+        private Control dockWithinContainer;
+        private bool initializing;
+
+        public UltraToolbarsManager()
+        {
+            this.Tools = new ToolsCollection(this);
+            this.Toolbars = new UltraToolbarsCollection(this);
+        }
+
+        public UltraToolbarsManager(IContainer container) : this()
+        {
+            container?.Add(this);
+        }
+
+        public event ToolClickEventHandler ToolClick;
+
+        /// <summary>The root tools: one per key, owning the shared props of every instance of that key.</summary>
+        public ToolsCollection Tools { get; }
+
+        public UltraToolbarsCollection Toolbars { get; }
+
+        public Control DockWithinContainer
+        {
+            get { return this.dockWithinContainer; }
+            set { this.dockWithinContainer = value; this.Build(); }
+        }
+
+        public Type DockWithinContainerBaseType { get; set; }
+
+        public int DesignerFlags { get; set; }
+
+        public int ShowFullMenusDelay { get; set; }
+
+        public void BeginInit()
+        {
+            this.initializing = true;
+        }
+
+        public void EndInit()
+        {
+            this.initializing = false;
+            this.Build();
+        }
+
+        protected virtual void OnToolClick(ToolClickEventArgs e)
+        {
+            this.ToolClick?.Invoke(this, e);
+        }
+
+        internal ToolBase Root(ToolBase tool)
+        {
+            return this.Tools.Exists(tool.Key) ? this.Tools[tool.Key] : tool;
+        }
+
+        internal void Build()
+        {
+            if (this.initializing || this.dockWithinContainer == null)
+            {
+                return;
+            }
+            this.shown.ForEach(props => props.Items.Clear());
+            this.shown.Clear();
+            UltraToolbarsDockArea area = this.DockAreas.Find(a => a.DockedPosition == DockedPosition.Top);
+            if (area == null)
+            {
+                area = new UltraToolbarsDockArea { ToolbarsManager = this };
+                this.dockWithinContainer.Controls.Add(area);
+            }
+            int height = 0;
+            foreach (UltraToolbar toolbar in this.Toolbars)
+            {
+                ToolStrip strip;
+                if (!this.strips.TryGetValue(toolbar, out strip))
+                {
+                    bool menu = toolbar.Tools.Count > 0 && toolbar.Tools.All(t => t is PopupMenuTool);
+                    strip = menu ? new MenuStrip() : new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
+                    strip.Dock = DockStyle.Top;
+                    strip.Name = toolbar.Key;
+                    this.strips[toolbar] = strip;
+                    area.Controls.Add(strip);
+                    strip.BringToFront();
+                }
+                strip.Text = toolbar.Text;
+                strip.Items.Clear();
+                this.AddItems(strip.Items, toolbar.Tools, strip is MenuStrip);
+                height += strip.Height;
+            }
+            area.Height = height;
+        }
+
+        private void AddItems(ToolStripItemCollection items, ToolsCollection tools, bool menu)
+        {
+            foreach (ToolBase tool in tools)
+            {
+                if (tool.InstanceProps.IsFirstInGroup && items.Count > 0)
+                {
+                    items.Add(new ToolStripSeparator());
+                }
+                items.Add(this.MakeItem(tool, menu));
+            }
+        }
+
+        private ToolStripItem MakeItem(ToolBase tool, bool menu)
+        {
+            ToolStripItem item;
+            string controlName = (tool as ControlContainerTool)?.ControlName;
+            Control control = string.IsNullOrEmpty(controlName) ? null : this.dockWithinContainer.Controls.Find(controlName, true).FirstOrDefault();
+            if (control != null)
+            {
+                ToolStripControlHost host;
+                if (!this.hosts.TryGetValue(control, out host))
+                {
+                    this.hosts[control] = host = new ToolStripControlHost(control) { AutoSize = false, Size = control.Size };
+                }
+                control.Visible = true;
+                item = host;
+            }
+            else if (tool is PopupMenuTool)
+            {
+                ToolStripDropDownItem dropDown = menu ? new ToolStripMenuItem() : (ToolStripDropDownItem)new ToolStripDropDownButton();
+                this.AddItems(dropDown.DropDownItems, ((this.Root(tool) as PopupMenuTool) ?? (PopupMenuTool)tool).Tools, true);
+                item = dropDown;
+            }
+            else
+            {
+                item = menu ? new ToolStripMenuItem() : (ToolStripItem)new ToolStripButton();
+                item.Click += (s, e) => this.OnToolClick(new ToolClickEventArgs(this.Root(tool)));
+            }
+            item.Name = tool.Key;
+            tool.SharedProps.Show(item);
+            this.shown.Add(tool.SharedProps);
+            return item;
+        }
+    }
+
+    /// <summary>The area at one edge of the form; the top one holds the menus and toolbars.</summary>
+    public class UltraToolbarsDockArea : Control
+    {
+        private DockedPosition dockedPosition;
+        private UltraToolbarsManager toolbarsManager;
+
+        public UltraToolbarsDockArea()
+        {
+            this.DockedPosition = DockedPosition.Top;
+        }
+
+        public DockedPosition DockedPosition
+        {
+            get { return this.dockedPosition; }
+            set
+            {
+                this.dockedPosition = value;
+                this.Dock = value == DockedPosition.Top ? DockStyle.Top : value == DockedPosition.Bottom ? DockStyle.Bottom
+                    : value == DockedPosition.Left ? DockStyle.Left : DockStyle.Right;
+            }
+        }
+
+        public UltraToolbarsManager ToolbarsManager
+        {
+            get { return this.toolbarsManager; }
+            set
+            {
+                this.toolbarsManager?.DockAreas.Remove(this);
+                this.toolbarsManager = value;
+                value?.DockAreas.Add(this);
+            }
+        }
+    }
+
+    public class UltraToolbarsCollection : IEnumerable<UltraToolbar>
+    {
+        private readonly List<UltraToolbar> toolbars = new List<UltraToolbar>();
+        private readonly UltraToolbarsManager manager;
+
+        internal UltraToolbarsCollection(UltraToolbarsManager manager)
+        {
+            this.manager = manager;
+        }
+
+        public int Count
+        {
+            get { return this.toolbars.Count; }
+        }
+
+        public UltraToolbar this[int index]
+        {
+            get { return this.toolbars[index]; }
+        }
+
+        public UltraToolbar this[string key]
+        {
+            get { return this.toolbars.Find(t => t.Key == key) ?? throw new KeyNotFoundException("No toolbar '" + key + "'."); }
+        }
+
+        public bool Exists(string key)
+        {
+            return this.toolbars.Exists(t => t.Key == key);
+        }
+
+        public void Add(UltraToolbar toolbar)
+        {
+            this.AddRange(new[] { toolbar });
+        }
+
+        public void AddRange(UltraToolbar[] toolbars)
+        {
+            foreach (UltraToolbar toolbar in toolbars)
+            {
+                toolbar.Manager = this.manager;
+                this.toolbars.Add(toolbar);
+            }
+            this.manager.Build();
+        }
+
+        public IEnumerator<UltraToolbar> GetEnumerator()
+        {
+            return this.toolbars.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return this.GetEnumerator();
+        }
+    }
+
+    public class UltraToolbar
+    {
+        public UltraToolbar(string key)
+        {
+            this.Key = key;
+            this.NonInheritedTools = new ToolsCollection(this);
+        }
+
+        public string Key { get; }
+
+        public string Text { get; set; }
+
+        public int DockedColumn { get; set; }
+
+        public int DockedRow { get; set; }
+
+        public Size FloatingSize { get; set; }
+
+        /// <summary>The tool instances shown on this toolbar, in order.</summary>
+        public ToolsCollection NonInheritedTools { get; }
+
+        /// <summary>The same collection as NonInheritedTools.</summary>
+        public ToolsCollection Tools
+        {
+            get { return this.NonInheritedTools; }
+        }
+
+        internal UltraToolbarsManager Manager { get; set; }
+    }
+
+    public class ToolsCollection : IEnumerable<ToolBase>
+    {
+        private readonly List<ToolBase> tools = new List<ToolBase>();
+        private readonly object owner;
+
+        internal ToolsCollection(object owner)
+        {
+            this.owner = owner;
+        }
+
+        public int Count
+        {
+            get { return this.tools.Count; }
+        }
+
+        public ToolBase this[int index]
+        {
+            get { return this.tools[index]; }
+        }
+
+        public ToolBase this[string key]
+        {
+            get { return this.tools.Find(t => t.Key == key) ?? throw new KeyNotFoundException("No tool '" + key + "'."); }
+        }
+
+        internal UltraToolbarsManager Manager
+        {
+            get { return this.owner as UltraToolbarsManager ?? (this.owner as UltraToolbar)?.Manager ?? (this.owner as ToolBase)?.Manager; }
+        }
+
+        public bool Exists(string key)
+        {
+            return this.tools.Exists(t => t.Key == key);
+        }
+
+        public ToolBase Add(ToolBase tool)
+        {
+            this.AddRange(new[] { tool });
+            return tool;
+        }
+
+        public void AddRange(ToolBase[] tools)
+        {
+            foreach (ToolBase tool in tools)
+            {
+                tool.Owner = this;
+                this.tools.Add(tool);
+            }
+            this.Manager?.Build();
+        }
+
+        public IEnumerator<ToolBase> GetEnumerator()
+        {
+            return this.tools.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return this.GetEnumerator();
+        }
+    }
+
+    /// <summary>
+    /// A tool. The instance in the manager's Tools is the root; instances in toolbars and menus
+    /// share the root's props (SharedProps and SharedPropsInternal are that same object).
+    /// </summary>
+    public abstract class ToolBase
+    {
+        private readonly SharedProps ownProps;
+
+        protected ToolBase(string key)
+        {
+            this.Key = key;
+            this.ownProps = new SharedProps(key);
+        }
+
+        public string Key { get; }
+
+        public SharedProps SharedProps
+        {
+            get
+            {
+                UltraToolbarsManager manager = this.Manager;
+                return manager == null ? this.ownProps : manager.Root(this).ownProps;
+            }
+        }
+
+        public SharedProps SharedPropsInternal
+        {
+            get { return this.SharedProps; }
+        }
+
+        public InstanceProps InstanceProps { get; } = new InstanceProps();
+
+        public string ForceApplyResources { get; set; }
+
+        internal ToolsCollection Owner { get; set; }
+
+        internal UltraToolbarsManager Manager
+        {
+            get { return this.Owner?.Manager; }
+        }
+    }
+
+    public class ButtonTool : ToolBase
+    {
+        public ButtonTool(string key) : base(key)
+        {
+        }
+    }
+
+    public class StateButtonTool : ToolBase
+    {
+        public StateButtonTool(string key, string optionSetKey) : base(key)
+        {
+        }
+
+        public StateButtonMenuDisplayStyle MenuDisplayStyle { get; set; }
+    }
+
+    public class PopupMenuTool : ToolBase
+    {
+        public PopupMenuTool(string key) : base(key)
+        {
+            this.Tools = new ToolsCollection(this);
+        }
+
+        /// <summary>The items of the menu (read from the root popup of the key).</summary>
+        public ToolsCollection Tools { get; }
+
+        public DropDownArrowStyle DropDownArrowStyle { get; set; }
+    }
+
+    /// <summary>Hosts the control named ControlName (found in the manager's container).</summary>
+    public class ControlContainerTool : ToolBase
+    {
+        public ControlContainerTool(string key) : base(key)
+        {
+        }
+
+        public string ControlName { get; set; }
+    }
+
+    /// <summary>Props shared by all instances of a key; Caption, Enabled and Visible show at once.</summary>
+    public class SharedProps
+    {
+        internal readonly List<ToolStripItem> Items = new List<ToolStripItem>();
+        private readonly string key;
+        private string caption;
+        private bool enabled = true;
+        private bool visible = true;
+
+        internal SharedProps(string key)
+        {
+            this.key = key;
+        }
+
+        public string Caption
+        {
+            get { return this.caption; }
+            set { this.caption = value; this.Items.ForEach(this.Sync); }
+        }
+
+        public bool Enabled
+        {
+            get { return this.enabled; }
+            set { this.enabled = value; this.Items.ForEach(this.Sync); }
+        }
+
+        public bool Visible
+        {
+            get { return this.visible; }
+            set { this.visible = value; this.Items.ForEach(this.Sync); }
+        }
+
+        public Shortcut Shortcut { get; set; }
+
+        public AppearancesHolder AppearancesLarge { get; } = new AppearancesHolder();
+
+        public AppearancesHolder AppearancesSmall { get; } = new AppearancesHolder();
+
+        internal void Show(ToolStripItem item)
+        {
+            this.Items.Add(item);
+            this.Sync(item);
+        }
+
+        private void Sync(ToolStripItem item)
+        {
+            if (!(item is ToolStripControlHost))
+            {
+                item.Text = string.IsNullOrEmpty(this.caption) ? this.key : this.caption;
+            }
+            item.Enabled = this.enabled;
+            item.Available = this.visible;
+        }
+    }
+
+    public class AppearancesHolder
+    {
+        public Appearance Appearance { get; set; }
+    }
+
+    public class InstanceProps
+    {
+        public bool IsFirstInGroup { get; set; }
+    }
+}
