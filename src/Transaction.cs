@@ -236,6 +236,7 @@ namespace Erp.UI.App.CountCycleEntry
             // The search table always holds exactly one row; adapterClearDataSets restores it
             // after clearing. Every search property reads the current row.
             DataRow dRow = hdrTable.NewRow();
+            dRow["FullPhysical"] = false;
             hdrTable.Rows.Add(dRow);
             loadEpiDataView(CCSearchView, "CCSearch", hdrTable, true);
 

@@ -56,6 +56,8 @@ namespace CountCycleEntry.Tests
     {
         public Screen()
         {
+            Erp.Stubs.ServerStore.Load(Erp.Stubs.ServerStore.DataFile());
+            ProcessCaller.Launches.Clear();
             Form = (CountCycleForm)new Ice.Lib.App.Launch().Start(new Ice.Core.Session("DEMO", "MAIN", "manager"));
             Form.Show();
             Application.DoEvents();
@@ -66,6 +68,9 @@ namespace CountCycleEntry.Tests
         public Transaction Trans => (Transaction)Form.Trans;
 
         public T Find<T>(string name) where T : Control => (T)Form.Controls.Find(name, true).Single();
+
+        /// <summary>The detail grids: 0 parts, 1 containers.</summary>
+        public EpiUltraGrid Grid(int index) => Form.Controls.Find("grdDetails", true).OfType<EpiUltraGrid>().ElementAt(index);
 
         public ToolStripItem Tool(string key) => Controls(Form).OfType<ToolStrip>().SelectMany(s => Items(s.Items)).First(i => i.Name == key);
 

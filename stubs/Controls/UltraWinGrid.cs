@@ -67,8 +67,8 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGrid : Control, ISupportInitialize
     {
         private readonly DataGridView view;
-        private readonly BindingSource source = new BindingSource();
-        private PropertyDescriptorCollection fields;
+        private readonly BoundList bound = new BoundList();
+        private CurrencyManager manager;
         private object dataSource;
         private string dataMember;
         private object current;
@@ -77,16 +77,16 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGrid()
         {
             this.DisplayLayout = new UltraGridLayout(this.SyncColumns);
-            this.Rows = new UltraGridRowsCollection(this.source, this);
+            this.Rows = new UltraGridRowsCollection(this.bound, this);
             this.view = new DataGridView
             {
                 Dock = DockStyle.Fill,
                 AutoGenerateColumns = false,
                 AllowUserToAddRows = false,
                 AllowUserToDeleteRows = false,
-                RowHeadersWidth = 24
+                RowHeadersWidth = 24,
+                BindingContext = new BindingContext()
             };
-            this.view.DataSource = this.source;
             this.view.KeyDown += this.ViewKeyDown;
             this.view.DataError += (s, e) => { e.ThrowException = false; this.view.CancelEdit(); };
             this.view.CurrentCellDirtyStateChanged += (s, e) =>
@@ -96,7 +96,7 @@ namespace Infragistics.Win.UltraWinGrid
                     this.view.CommitEdit(DataGridViewDataErrorContexts.Commit);
                 }
             };
-            this.view.CellValueChanged += (s, e) => this.source.EndEdit();
+            this.view.CellValueChanged += (s, e) => this.manager?.EndCurrentEdit();
             this.view.CellMouseDown += (s, e) =>
             {
                 if (e.Button == MouseButtons.Right && e.RowIndex >= 0 && e.ColumnIndex >= 0)
@@ -106,12 +106,11 @@ namespace Infragistics.Win.UltraWinGrid
             };
             this.view.CellFormatting += this.ViewCellFormatting;
             this.view.CellParsing += this.ViewCellParsing;
-            this.source.CurrentChanged += this.SourceCurrentChanged;
-            this.source.ListChanged += (s, e) =>
+            this.bound.ListChanged += (s, e) =>
             {
                 if (e.ListChangedType >= ListChangedType.PropertyDescriptorAdded && e.ListChangedType <= ListChangedType.PropertyDescriptorChanged)
                 {
-                    this.BuildColumns();
+                    this.SetDataBinding(this.dataSource, this.dataMember);
                 }
             };
             this.Controls.Add(this.view);
@@ -142,13 +141,13 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The current row, or null when the list is empty.</summary>
         public UltraGridRow ActiveRow
         {
-            get { return this.source.Position < 0 ? null : this.Rows.RowFor(this.source.Current); }
+            get { return this.manager == null || this.manager.Position < 0 || this.manager.Count == 0 ? null : this.Rows.RowFor(this.manager.Current); }
             set
             {
                 int index = value == null ? -1 : value.Index;
-                if (index >= 0)
+                if (index >= 0 && this.manager != null)
                 {
-                    this.source.Position = index;
+                    this.manager.Position = index;
                 }
             }
         }
@@ -163,19 +162,28 @@ namespace Infragistics.Win.UltraWinGrid
         {
             this.dataSource = dataSource;
             this.dataMember = dataMember;
-            if (!this.initializing)
+            if (this.initializing)
             {
-                this.view.Columns.Clear();
-                this.source.DataSource = ListSource.Resolve(dataSource, dataMember);
-                this.BuildColumns();
+                return;
             }
+            if (this.manager != null)
+            {
+                this.manager.CurrentChanged -= this.ManagerCurrentChanged;
+            }
+            this.view.DataSource = null;
+            this.bound.Set(dataSource, dataMember);
+            this.BuildColumns();
+            this.view.DataSource = this.bound.List;
+            this.manager = (CurrencyManager)this.view.BindingContext[this.bound.List];
+            this.manager.CurrentChanged += this.ManagerCurrentChanged;
+            this.ManagerCurrentChanged(this, EventArgs.Empty);
         }
 
         /// <summary>Commits the cell and row being edited to the bound row.</summary>
         public void UpdateData()
         {
             this.view.EndEdit();
-            this.source.EndEdit();
+            this.manager?.EndCurrentEdit();
         }
 
         public void BeginInit()
@@ -214,7 +222,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (disposing)
             {
-                this.source.Dispose();
+                this.bound.Set(null, null);
             }
             base.Dispose(disposing);
         }
@@ -222,12 +230,12 @@ namespace Infragistics.Win.UltraWinGrid
         private void BuildColumns()
         {
             this.view.Columns.Clear();
-            this.fields = this.source.GetItemProperties(null);
+            PropertyDescriptorCollection fields = this.bound.Fields;
             UltraGridBand band = this.DisplayLayout.Bands[0];
-            band.Columns.Ensure(this.fields);
+            band.Columns.Ensure(fields);
             foreach (UltraGridColumn column in band.Columns)
             {
-                PropertyDescriptor field = this.fields.Find(column.Key, false);
+                PropertyDescriptor field = fields.Find(column.Key, false);
                 if (field == null || typeof(IList).IsAssignableFrom(field.PropertyType))
                 {
                     continue;
@@ -276,9 +284,9 @@ namespace Infragistics.Win.UltraWinGrid
             this.view.ColumnHeadersVisible = band.ColHeadersVisible;
         }
 
-        private void SourceCurrentChanged(object sender, EventArgs e)
+        private void ManagerCurrentChanged(object sender, EventArgs e)
         {
-            object item = this.source.Position < 0 ? null : this.source.Current;
+            object item = this.ActiveRow?.ListObject;
             if (!ReferenceEquals(item, this.current))
             {
                 this.current = item;
@@ -289,11 +297,12 @@ namespace Infragistics.Win.UltraWinGrid
         private void ViewKeyDown(object sender, KeyEventArgs e)
         {
             this.OnKeyDown(e);
-            if (!e.Handled && e.KeyCode == Keys.Insert && this.source.AllowNew)
+            IBindingList list = this.bound.List as IBindingList;
+            if (!e.Handled && e.KeyCode == Keys.Insert && list != null && list.AllowNew)
             {
                 this.InsertRow();
             }
-            else if (!e.Handled && e.KeyCode == Keys.Delete && this.source.AllowRemove)
+            else if (!e.Handled && e.KeyCode == Keys.Delete && list != null && list.AllowRemove)
             {
                 this.DeleteRows();
             }
@@ -309,20 +318,20 @@ namespace Infragistics.Win.UltraWinGrid
             }
             try
             {
-                this.source.AddNew();
-                this.source.EndEdit();
+                this.manager.AddNew();
+                this.manager.EndCurrentEdit();
             }
             catch (Exception)
             {
-                this.source.CancelEdit();
+                this.manager.CancelCurrentEdit();
             }
         }
 
         private void DeleteRows()
         {
             UltraGridRow[] rows = this.view.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex)
-                .Concat(this.source.Position < 0 ? new int[0] : new[] { this.source.Position })
-                .Distinct().Where(i => i >= 0 && i < this.source.Count).Select(i => this.Rows[i]).ToArray();
+                .Concat(this.ActiveRow == null ? new int[0] : new[] { this.ActiveRow.Index })
+                .Distinct().Where(i => i >= 0 && i < this.Rows.Count).Select(i => this.Rows[i]).ToArray();
             if (rows.Length == 0)
             {
                 return;
@@ -335,7 +344,14 @@ namespace Infragistics.Win.UltraWinGrid
             }
             foreach (UltraGridRow row in rows)
             {
-                this.source.Remove(row.ListObject);
+                if (row.ListObject is DataRowView)
+                {
+                    ((DataRowView)row.ListObject).Delete();
+                }
+                else
+                {
+                    this.bound.List.Remove(row.ListObject);
+                }
             }
         }
 
@@ -376,7 +392,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraCombo : Control, ISupportInitialize
     {
         private readonly ComboBox box = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
-        private readonly BindingSource source = new BindingSource();
+        private readonly BoundList bound = new BoundList();
         private readonly List<object> items = new List<object>();
         private object dataSource;
         private object value;
@@ -387,8 +403,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraCombo()
         {
             this.DisplayLayout = new UltraGridLayout(null);
-            this.Rows = new UltraGridRowsCollection(this.source, this);
-            this.source.ListChanged += (s, e) => this.Fill();
+            this.Rows = new UltraGridRowsCollection(this.bound, this);
+            this.bound.ListChanged += (s, e) => this.Fill();
             this.box.SelectionChangeCommitted += (s, e) => this.SetValue(this.box.SelectedIndex < 0 ? null : this.Field(this.items[this.box.SelectedIndex], this.valueMember));
             this.box.DropDown += (s, e) =>
             {
@@ -491,7 +507,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (disposing)
             {
-                this.source.Dispose();
+                this.bound.Set(null, null);
             }
             base.Dispose(disposing);
         }
@@ -500,9 +516,8 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (!this.initializing)
             {
-                this.source.DataSource = ListSource.Resolve(this.dataSource, null);
-                this.DisplayLayout.Bands[0].Columns.Ensure(this.source.GetItemProperties(null));
-                this.Fill();
+                this.bound.Set(this.dataSource, null);
+                this.DisplayLayout.Bands[0].Columns.Ensure(this.bound.Fields);
             }
         }
 
@@ -516,7 +531,7 @@ namespace Infragistics.Win.UltraWinGrid
             this.box.BeginUpdate();
             this.box.Items.Clear();
             this.items.Clear();
-            foreach (object item in this.source)
+            foreach (object item in this.bound.List)
             {
                 this.items.Add(item);
                 this.box.Items.Add(Convert.ToString(this.Field(item, display), CultureInfo.CurrentCulture));
@@ -544,7 +559,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         private object Field(object item, string member)
         {
-            PropertyDescriptorCollection fields = this.source.GetItemProperties(null);
+            PropertyDescriptorCollection fields = this.bound.Fields;
             PropertyDescriptor field = string.IsNullOrEmpty(member) ? (fields.Count > 0 ? fields[0] : null) : fields.Find(member, true);
             object result = field == null ? null : field.GetValue(item);
             return result is DBNull ? null : result;
@@ -557,21 +572,53 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    internal static class ListSource
+    /// <summary>
+    /// The list behind a data source (a DataView as it is, a DataTable's default view, a DataSet's
+    /// DataMember table or else its first table), passing on the list's change events.
+    /// </summary>
+    internal sealed class BoundList
     {
-        /// <summary>A DataSet binds to its DataMember table (or its first table when no member is given).</summary>
-        internal static object Resolve(object dataSource, string dataMember)
+        private IBindingList watched;
+
+        internal event ListChangedEventHandler ListChanged;
+
+        internal IList List { get; private set; } = new object[0];
+
+        internal PropertyDescriptorCollection Fields
+        {
+            get
+            {
+                ITypedList typed = this.List as ITypedList;
+                return typed != null ? typed.GetItemProperties(null)
+                    : this.List.Count > 0 ? TypeDescriptor.GetProperties(this.List[0]) : PropertyDescriptorCollection.Empty;
+            }
+        }
+
+        internal void Set(object dataSource, string dataMember)
         {
             DataSet set = dataSource as DataSet;
-            if (set == null)
+            if (set != null)
             {
-                return dataSource;
+                dataSource = !string.IsNullOrEmpty(dataMember) ? (set.Tables.Contains(dataMember) ? set.Tables[dataMember] : null)
+                    : set.Tables.Count > 0 ? set.Tables[0] : null;
             }
-            if (!string.IsNullOrEmpty(dataMember))
+            if (this.watched != null)
             {
-                return set.Tables.Contains(dataMember) ? set.Tables[dataMember] : null;
+                this.watched.ListChanged -= this.OnListChanged;
             }
-            return set.Tables.Count > 0 ? set.Tables[0] : null;
+            IListSource listSource = dataSource as IListSource;
+            this.List = (listSource != null ? listSource.GetList() : dataSource as IList) ?? new object[0];
+            this.watched = this.List as IBindingList;
+            if (this.watched != null)
+            {
+                this.watched.ListChanged += this.OnListChanged;
+            }
+            this.OnListChanged(this, new ListChangedEventArgs(ListChangedType.Reset, -1));
+        }
+
+        private void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            this.ListChanged?.Invoke(this, e);
         }
     }
 
@@ -846,15 +893,15 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class UltraGridRowsCollection : IEnumerable<UltraGridRow>
     {
-        private readonly BindingSource source;
+        private readonly BoundList bound;
         private readonly Control owner;
         private readonly Dictionary<object, UltraGridRow> rows = new Dictionary<object, UltraGridRow>();
 
-        internal UltraGridRowsCollection(BindingSource source, Control owner)
+        internal UltraGridRowsCollection(BoundList bound, Control owner)
         {
-            this.source = source;
+            this.bound = bound;
             this.owner = owner;
-            source.ListChanged += (s, e) =>
+            bound.ListChanged += (s, e) =>
             {
                 if (e.ListChangedType == ListChangedType.Reset)
                 {
@@ -865,17 +912,17 @@ namespace Infragistics.Win.UltraWinGrid
 
         public int Count
         {
-            get { return this.source.Count; }
+            get { return this.bound.List.Count; }
         }
 
         public UltraGridRow this[int index]
         {
-            get { return this.RowFor(this.source[index]); }
+            get { return this.RowFor(this.bound.List[index]); }
         }
 
         public IEnumerator<UltraGridRow> GetEnumerator()
         {
-            for (int i = 0; i < this.source.Count; i++)
+            for (int i = 0; i < this.Count; i++)
             {
                 yield return this[i];
             }
@@ -891,7 +938,7 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridRow row = null;
             if (item != null && !this.rows.TryGetValue(item, out row))
             {
-                this.rows[item] = row = new UltraGridRow(this.source, this.owner, item);
+                this.rows[item] = row = new UltraGridRow(this.bound, this.owner, item);
             }
             return row;
         }
@@ -899,12 +946,12 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class UltraGridRow
     {
-        private readonly BindingSource source;
+        private readonly BoundList bound;
         private readonly Control owner;
 
-        internal UltraGridRow(BindingSource source, Control owner, object listObject)
+        internal UltraGridRow(BoundList bound, Control owner, object listObject)
         {
-            this.source = source;
+            this.bound = bound;
             this.owner = owner;
             this.ListObject = listObject;
             this.Cells = new CellsCollection(this);
@@ -915,7 +962,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public int Index
         {
-            get { return this.source.IndexOf(this.ListObject); }
+            get { return this.bound.List.IndexOf(this.ListObject); }
         }
 
         public CellsCollection Cells { get; }

@@ -52,8 +52,6 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         internal readonly List<UltraToolbarsDockArea> DockAreas = new List<UltraToolbarsDockArea>();
         private readonly Dictionary<UltraToolbar, ToolStrip> strips = new Dictionary<UltraToolbar, ToolStrip>();
-        private readonly Dictionary<Control, ToolStripControlHost> hosts = new Dictionary<Control, ToolStripControlHost>();
-        private readonly List<SharedProps> shown = new List<SharedProps>();
         private Control dockWithinContainer;
         private bool initializing;
 
@@ -108,14 +106,13 @@ namespace Infragistics.Win.UltraWinToolbars
             return this.Tools.Exists(tool.Key) ? this.Tools[tool.Key] : tool;
         }
 
+        /// <summary>Builds the strip of each toolbar whose tools (or menu contents) changed since it was last built.</summary>
         internal void Build()
         {
             if (this.initializing || this.dockWithinContainer == null)
             {
                 return;
             }
-            this.shown.ForEach(props => props.Items.Clear());
-            this.shown.Clear();
             UltraToolbarsDockArea area = this.DockAreas.Find(a => a.DockedPosition == DockedPosition.Top);
             if (area == null)
             {
@@ -136,12 +133,41 @@ namespace Infragistics.Win.UltraWinToolbars
                     area.Controls.Add(strip);
                     strip.BringToFront();
                 }
+                string layout = this.Outline(toolbar.Tools);
+                if (!Equals(strip.Tag, layout))
+                {
+                    strip.Tag = layout;
+                    Forget(strip.Items);
+                    strip.Items.Clear();
+                    this.AddItems(strip.Items, toolbar.Tools, strip is MenuStrip);
+                }
                 strip.Text = toolbar.Text;
-                strip.Items.Clear();
-                this.AddItems(strip.Items, toolbar.Tools, strip is MenuStrip);
                 height += strip.Height;
             }
             area.Height = height;
+        }
+
+        private static void Forget(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                (item.Tag as SharedProps)?.Items.Remove(item);
+                if (item is ToolStripDropDownItem)
+                {
+                    Forget(((ToolStripDropDownItem)item).DropDownItems);
+                }
+            }
+        }
+
+        private string Outline(ToolsCollection tools)
+        {
+            return string.Join(",", tools.Select(t => t.Key + (t.InstanceProps.IsFirstInGroup ? "|" : string.Empty)
+                + (t is PopupMenuTool ? "[" + this.Outline(this.MenuTools(t)) + "]" : string.Empty)));
+        }
+
+        private ToolsCollection MenuTools(ToolBase popup)
+        {
+            return ((this.Root(popup) as PopupMenuTool) ?? (PopupMenuTool)popup).Tools;
         }
 
         private void AddItems(ToolStripItemCollection items, ToolsCollection tools, bool menu)
@@ -163,18 +189,13 @@ namespace Infragistics.Win.UltraWinToolbars
             Control control = string.IsNullOrEmpty(controlName) ? null : this.dockWithinContainer.Controls.Find(controlName, true).FirstOrDefault();
             if (control != null)
             {
-                ToolStripControlHost host;
-                if (!this.hosts.TryGetValue(control, out host))
-                {
-                    this.hosts[control] = host = new ToolStripControlHost(control) { AutoSize = false, Size = control.Size };
-                }
+                item = new ControlHost(control);
                 control.Visible = true;
-                item = host;
             }
             else if (tool is PopupMenuTool)
             {
                 ToolStripDropDownItem dropDown = menu ? new ToolStripMenuItem() : (ToolStripDropDownItem)new ToolStripDropDownButton();
-                this.AddItems(dropDown.DropDownItems, ((this.Root(tool) as PopupMenuTool) ?? (PopupMenuTool)tool).Tools, true);
+                this.AddItems(dropDown.DropDownItems, this.MenuTools(tool), true);
                 item = dropDown;
             }
             else
@@ -184,8 +205,21 @@ namespace Infragistics.Win.UltraWinToolbars
             }
             item.Name = tool.Key;
             tool.SharedProps.Show(item);
-            this.shown.Add(tool.SharedProps);
             return item;
+        }
+    }
+
+    /// <summary>Hosts a control at its own size; never disposes it from a finalizer.</summary>
+    internal sealed class ControlHost : ToolStripControlHost
+    {
+        internal ControlHost(Control control) : base(control)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        public override Size GetPreferredSize(Size constrainingSize)
+        {
+            return this.Control.Size;
         }
     }
 
@@ -492,6 +526,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal void Show(ToolStripItem item)
         {
+            item.Tag = this;
             this.Items.Add(item);
             this.Sync(item);
         }
@@ -500,7 +535,7 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             if (!(item is ToolStripControlHost))
             {
-                item.Text = string.IsNullOrEmpty(this.caption) ? this.key : this.caption;
+                item.Text = !string.IsNullOrEmpty(this.caption) ? this.caption : item is ToolStripDropDownButton ? string.Empty : this.key;
             }
             item.Enabled = this.enabled;
             item.Available = this.visible;
