@@ -5,6 +5,10 @@ using System.Windows.Forms;
 using Erp.UI.App.CountCycleEntry;
 using Ice.Lib.Framework;
 
+// One test at a time: tests share the UI thread, the store and the message box answerer, and a modal
+// dialog's message loop would otherwise run another test's Ui.Run inside it.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace CountCycleEntry.Tests
 {
     /// <summary>Runs test code on one UI thread with a message loop, and starts the screen as the start program does.</summary>

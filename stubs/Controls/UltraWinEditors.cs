@@ -70,15 +70,23 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnValidated(EventArgs e)
         {
             object parsed;
-            this.SetValue(this.TryParse(this.Text.Trim(), out parsed) ? parsed : this.value);
+            if (this.Text != this.Shown(this.value))
+            {
+                this.SetValue(this.TryParse(this.Text.Trim(), out parsed) ? parsed : this.value);
+            }
             base.OnValidated(e);
+        }
+
+        private string Shown(object value)
+        {
+            return value == null ? string.Empty : this.Format(value);
         }
 
         private void SetValue(object newValue)
         {
             bool changed = !Equals(newValue, this.value);
             this.value = newValue;
-            this.Text = newValue == null ? string.Empty : this.Format(newValue);
+            this.Text = this.Shown(newValue);
             if (changed)
             {
                 this.ValueChanged?.Invoke(this, EventArgs.Empty);
@@ -99,7 +107,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected override object Normalize(object value)
         {
-            return Convert.ToDateTime(value, CultureInfo.CurrentCulture).Date;
+            return Convert.ToDateTime(value, CultureInfo.CurrentCulture);
         }
 
         protected override string Format(object value)

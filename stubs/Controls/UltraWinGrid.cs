@@ -96,6 +96,14 @@ namespace Infragistics.Win.UltraWinGrid
                     this.view.CommitEdit(DataGridViewDataErrorContexts.Commit);
                 }
             };
+            // Mono toggles a check box cell on a click without marking it dirty: commit the click at once.
+            this.view.CellContentClick += (s, e) =>
+            {
+                if (this.view.CurrentCell is DataGridViewCheckBoxCell && this.view.IsCurrentCellInEditMode)
+                {
+                    this.view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                }
+            };
             this.view.CellValueChanged += (s, e) => this.manager?.EndCurrentEdit();
             this.view.CellMouseDown += (s, e) =>
             {
@@ -138,14 +146,14 @@ namespace Infragistics.Win.UltraWinGrid
             set { this.SetDataBinding(this.dataSource, value); }
         }
 
-        /// <summary>The current row, or null when the list is empty.</summary>
+        /// <summary>The current row, or null when the list is empty (or the current row was just removed and the position is not moved yet).</summary>
         public UltraGridRow ActiveRow
         {
-            get { return this.manager == null || this.manager.Position < 0 || this.manager.Count == 0 ? null : this.Rows.RowFor(this.manager.Current); }
+            get { return this.manager == null || this.manager.Position < 0 || this.manager.Position >= this.manager.Count ? null : this.Rows.RowFor(this.manager.Current); }
             set
             {
                 int index = value == null ? -1 : value.Index;
-                if (index >= 0 && this.manager != null)
+                if (index >= 0 && this.manager != null && this.manager.Position < this.manager.Count)
                 {
                     this.manager.Position = index;
                 }
