@@ -21,16 +21,6 @@ namespace CountCycleEntry.Tests
             Application.DoEvents();
         }
 
-        static List<string> Messages(Screen screen, DialogResult answer = DialogResult.Yes)
-        {
-            var messages = new List<string>();
-            Ice.Lib.EpiMessageBox.Answerer = (text, caption, buttons) =>
-            {
-                messages.Add(text);
-                return answer;
-            };
-            return messages;
-        }
 
         [Fact]
         public void ChoosingAWarehouseFillsTheKeysAndLoadsTheFirstCycle()
@@ -74,7 +64,7 @@ namespace CountCycleEntry.Tests
                         search.CancelEdit();
                         Assert.Equal(year, screen.Trans.Year);
                     }
-                    List<string> messages = Messages(screen);
+                    List<string> messages = Screen.Messages();
                     Choose(screen.Find<EpiUltraCombo>("cboCyclNumb"), "2");
                     Assert.StartsWith("No cycle count", messages.Single());
                 }
@@ -135,7 +125,7 @@ namespace CountCycleEntry.Tests
                     screen.Tool("RefreshTool").PerformClick();
                     Assert.Equal(new System.DateTime(2025, 2, 20), screen.Trans.CCHdrView.dataView[0]["CycleDate"]);
 
-                    Messages(screen, DialogResult.OK);
+                    Screen.Messages(DialogResult.OK);
                     Choose(screen.Find<EpiUltraCombo>("cmbTranDocType"), "INVADJ");
                     screen.Trans.CCHdrView.dataView[0]["TranDocTypeID"] = "INVADJ";
                     screen.Form.Close();

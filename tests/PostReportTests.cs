@@ -15,30 +15,7 @@ namespace CountCycleEntry.Tests
     /// <summary>Jobs 9, 10, 11, 14 and 15: post and cancel the count, reports, attribute sets, document types.</summary>
     public class PostReportTests
     {
-        /// <summary>Loads a cycle as a user does: warehouse, year, period, cycle.</summary>
-        static DataRowView Load(Screen screen, string warehouse, int year, int month, int cycle)
-        {
-            foreach (var (name, value) in new[] { ("cboWarehouseCode", warehouse), ("cboYears", year.ToString()), ("cboMonth", month.ToString()), ("cboCyclNumb", cycle.ToString()) })
-            {
-                screen.Find<EpiUltraCombo>(name).Value = value;
-                Application.DoEvents();
-            }
-            var header = screen.Trans.CCHdrView.dataView[0];
-            Assert.Equal(new object[] { warehouse, year, month, cycle }, new[] { header["WarehouseCode"], header["CCYear"], header["CCMonth"], header["CycleSeq"] });
-            return header;
-        }
 
-        /// <summary>Every message box shown from now on, answered with the next answer (then Yes).</summary>
-        static List<string> Messages(params DialogResult[] answers)
-        {
-            var messages = new List<string>();
-            Ice.Lib.EpiMessageBox.Answerer = (text, caption, buttons) =>
-            {
-                messages.Add(text);
-                return messages.Count <= answers.Length ? answers[messages.Count - 1] : DialogResult.Yes;
-            };
-            return messages;
-        }
 
         /// <summary>
         /// A timer that, while a modal dialog runs, finds each named form in turn, lets the test look at it,
@@ -82,8 +59,8 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
-                    var header = Load(screen, "CENTRAL", 2024, 12, 1);
-                    var messages = Messages(DialogResult.Yes);
+                    var header = screen.Load("CENTRAL", 2024, 12, 1);
+                    var messages = Screen.Messages(DialogResult.Yes);
                     string options = null, postDate = null;
                     using (Drive(("LegalNumberPrompt", "btnOK", f => options = Text(f, "lblOptions")),
                         ("PostCountForm", "btnPost", f => postDate = Text(f, "dtePostTransDate"))))
@@ -111,8 +88,8 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
-                    var header = Load(screen, "CENTRAL", 2024, 12, 1);
-                    var messages = Messages(DialogResult.No);
+                    var header = screen.Load("CENTRAL", 2024, 12, 1);
+                    var messages = Screen.Messages(DialogResult.No);
                     foreach (var steps in new[] { new[] { ("LegalNumberPrompt", "btnCancel", (Action<Form>)null) },
                         new[] { ("LegalNumberPrompt", "btnOK", (Action<Form>)null), ("PostCountForm", "btnCancel", null) } })
                     {
@@ -141,13 +118,13 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
-                    var messages = Messages();
+                    var messages = Screen.Messages();
                     // The menu items are disabled; the form's tool handler (what the toolbar calls) still refuses.
                     var click = typeof(CountCycleForm).GetMethod("OnClickMiscTool", BindingFlags.Instance | BindingFlags.NonPublic);
-                    Load(screen, "EAST", 2025, 2, 1);
+                    screen.Load("EAST", 2025, 2, 1);
                     Assert.False(screen.Tool("PostCounts").Enabled);
                     click.Invoke(screen.Form, new object[] { "PostCounts" });
-                    var header = Load(screen, "CENTRAL", 2024, 11, 1);
+                    var header = screen.Load("CENTRAL", 2024, 11, 1);
                     Assert.False(screen.Tool("CancelPI").Enabled);
                     click.Invoke(screen.Form, new object[] { "CancelPI" });
                     Assert.Equal(new[] { "Counts can be posted only after the count has started and before it is posted.", "This count can no longer be cancelled." }, messages);
@@ -166,8 +143,8 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
-                    var header = Load(screen, "EAST", 2025, 2, 1);
-                    var messages = Messages(DialogResult.Yes);
+                    var header = screen.Load("EAST", 2025, 2, 1);
+                    var messages = Screen.Messages(DialogResult.Yes);
                     screen.Tool("CancelPI").PerformClick();
                     Assert.Equal(new[] { "Cancel this count?" }, messages);
                     Assert.Equal(0, header["CycleStatus"]);
@@ -183,8 +160,8 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
-                    var header = Load(screen, "CENTRAL", 2024, 12, 1);
-                    var messages = Messages(DialogResult.No);
+                    var header = screen.Load("CENTRAL", 2024, 12, 1);
+                    var messages = Screen.Messages(DialogResult.No);
                     screen.Tool("CancelPI").PerformClick();
                     Assert.Equal(new[] { "The count has started and counts may have been entered. Cancel this count anyway?" }, messages);
                     Assert.Equal(3, header["CycleStatus"]);
@@ -200,7 +177,7 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
-                    var messages = Messages();
+                    var messages = Screen.Messages();
                     var launched = new List<string>();
                     void Click(string tool, string program)
                     {
@@ -211,17 +188,17 @@ namespace CountCycleEntry.Tests
                         Assert.Equal("Launched " + program + ": " + launch.Values, screen.Trans.StatusPanel.Text);
                         launched.Add(launch.Values);
                     }
-                    Load(screen, "CENTRAL", 2025, 1, 2);
+                    screen.Load("CENTRAL", 2025, 1, 2);
                     Click("PrintTags", "Erp.UIRpt.PrintTags");
                     Click("ReprintTags", "Erp.UIRpt.PrintTags");
                     Click("PrintUnreturned", "Erp.UIRpt.UVTagsReport");
                     Assert.Equal(2, messages.Count);
-                    Load(screen, "CENTRAL", 2024, 12, 1);
+                    screen.Load("CENTRAL", 2024, 12, 1);
                     Click("CountVariance", "Erp.UIRpt.CntVarReport");
                     Click("CountVarianceSerialN", "Erp.UIRpt.CntVarSerialNReport");
                     Click("PCIDCountReport", "Erp.UIRpt.CCPCIDCountRpt");
                     Click("PrintCountPartsNP", "Erp.UIRpt.CCPartsNotPosted");
-                    Load(screen, "CENTRAL", 2024, 11, 1);
+                    screen.Load("CENTRAL", 2024, 11, 1);
                     Click("PrintInventoryMovement", "Erp.UIRpt.InventoryMovement");
                     Assert.Equal(new[]
                     {
@@ -252,7 +229,7 @@ namespace CountCycleEntry.Tests
                     File.WriteAllText(file, System.Text.RegularExpressions.Regex.Replace(text, "<PartTran>.*?</PartTran>", string.Empty));
                     ServerStore.Load(file);
                     File.Delete(file);
-                    Load(screen, "CENTRAL", 2024, 12, 1);
+                    screen.Load("CENTRAL", 2024, 12, 1);
                     foreach (var (tool, answers, asked, launches) in new[]
                     {
                         ("PrintCountPartsNP", new[] { DialogResult.No }, 1, 0),
@@ -260,17 +237,17 @@ namespace CountCycleEntry.Tests
                         ("PrintUnreturned", new[] { DialogResult.No }, 1, 1),
                     })
                     {
-                        var messages = Messages(answers);
+                        var messages = Screen.Messages(answers);
                         screen.Tool(tool).PerformClick();
                         Assert.Equal(asked, messages.Count);
                         Assert.Equal("No count sheets or tags have been printed for this cycle. Print the report anyway?", messages[0]);
                         Assert.Equal(launches, ProcessCaller.Launches.Count);
                     }
-                    Load(screen, "CENTRAL", 2025, 1, 2);
-                    var first = Messages(DialogResult.No);
+                    screen.Load("CENTRAL", 2025, 1, 2);
+                    var first = Screen.Messages(DialogResult.No);
                     screen.Tool("PrintUnreturned").PerformClick();
                     Assert.Equal(new[] { "The count has not started yet. Print the report anyway?" }, first);
-                    Load(screen, "CENTRAL", 2024, 11, 1);
+                    screen.Load("CENTRAL", 2024, 11, 1);
                     screen.Tool("PrintInventoryMovement").PerformClick();
                     Assert.Single(ProcessCaller.Launches);
                 }
@@ -284,8 +261,8 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
-                    var messages = Messages();
-                    Load(screen, "CENTRAL", 2025, 1, 1);
+                    var messages = Screen.Messages();
+                    screen.Load("CENTRAL", 2025, 1, 1);
                     var grid = screen.Grid(0);
                     var cells = grid.Controls.OfType<DataGridView>().Single();
                     int row = screen.Trans.CCDtlView.dataView.Cast<DataRowView>().ToList().FindIndex(r => (string)r["PartNum"] == "PAINT-RED" && (int)r["AttributeSetID"] == 1);
@@ -320,8 +297,8 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
-                    var messages = Messages();
-                    var header = Load(screen, "CENTRAL", 2025, 1, 1);
+                    var messages = Screen.Messages();
+                    var header = screen.Load("CENTRAL", 2025, 1, 1);
                     var combo = screen.Find<EpiCombo>("cmbTranDocType");
                     Assert.Equal(new[] { "CCSTD", "CCLEG" }, Enumerable.Range(0, combo.Rows.Count).Select(i => combo.Rows[i].Cells["TranDocTypeID"].Value));
                     Assert.Equal("CCSTD", combo.Value);

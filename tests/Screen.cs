@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Erp.UI.App.CountCycleEntry;
 using Ice.Lib.Framework;
+using Xunit;
 
 // One test at a time: tests share the UI thread, the store and the message box answerer, and a modal
 // dialog's message loop would otherwise run another test's Ui.Run inside it.
@@ -93,6 +96,35 @@ namespace CountCycleEntry.Tests
                     }
                 }
             }
+        }
+
+        /// <summary>Loads a cycle as a user does: warehouse, year, period, cycle; returns its header row.</summary>
+        public DataRowView Load(string warehouse, int year, int month, int cycle)
+        {
+            if (Ice.Lib.EpiMessageBox.Answerer == null)
+            {
+                Messages();
+            }
+            foreach (var (name, value) in new[] { ("cboWarehouseCode", warehouse), ("cboYears", year.ToString()), ("cboMonth", month.ToString()), ("cboCyclNumb", cycle.ToString()) })
+            {
+                Find<EpiUltraCombo>(name).Value = value;
+                Application.DoEvents();
+            }
+            DataRowView header = Trans.CCHdrView.dataView[0];
+            Assert.Equal(new object[] { warehouse, year, month, cycle }, new[] { header["WarehouseCode"], header["CCYear"], header["CCMonth"], header["CycleSeq"] });
+            return header;
+        }
+
+        /// <summary>Every message box shown from now on, answered with the next answer (then Yes).</summary>
+        public static List<string> Messages(params DialogResult[] answers)
+        {
+            var messages = new List<string>();
+            Ice.Lib.EpiMessageBox.Answerer = (text, caption, buttons) =>
+            {
+                messages.Add(text);
+                return messages.Count <= answers.Length ? answers[messages.Count - 1] : DialogResult.Yes;
+            };
+            return messages;
         }
 
         public void Dispose()

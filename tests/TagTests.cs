@@ -14,31 +14,7 @@ namespace CountCycleEntry.Tests
     /// <summary>Jobs 4 to 8: generate and recount tags, void blank tags, start and reverse the count, void tags by part and by container.</summary>
     public class TagTests
     {
-        /// <summary>Loads a cycle as a user does (warehouse, year, period, cycle); returns the message boxes shown from now on, answered Yes.</summary>
-        static List<string> Load(Screen screen, string warehouse, int year, int month, int cycle)
-        {
-            var messages = Messages();
-            foreach (var (name, value) in new[] { ("cboWarehouseCode", warehouse), ("cboYears", year.ToString()), ("cboMonth", month.ToString()), ("cboCyclNumb", cycle.ToString()) })
-            {
-                screen.Find<EpiUltraCombo>(name).Value = value;
-                Application.DoEvents();
-            }
-            Assert.Equal(cycle, screen.Trans.CCHdrView.dataView[0]["CycleSeq"]);
-            messages.Clear();
-            return messages;
-        }
 
-        /// <summary>Every message box shown from now on, answered with the next answer (then Yes).</summary>
-        static List<string> Messages(params DialogResult[] answers)
-        {
-            var messages = new List<string>();
-            Ice.Lib.EpiMessageBox.Answerer = (text, caption, buttons) =>
-            {
-                messages.Add(text);
-                return messages.Count <= answers.Length ? answers[messages.Count - 1] : DialogResult.Yes;
-            };
-            return messages;
-        }
 
         /// <summary>Clicks a tool; when it opens the named dialog, a timer hands the dialog's controls (by name path) to the test, which must close it (else the test fails).</summary>
         static void Click(Screen screen, string tool, string dialog = null, Action<Func<string, Control>> use = null)
@@ -125,7 +101,8 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
-                    var messages = Load(screen, "CENTRAL", 2025, 1, 1);
+                    screen.Load("CENTRAL", 2025, 1, 1);
+                    var messages = Screen.Messages();
                     Assert.False(screen.Tool("StartCountSeq").Enabled);
                     bool sortShown = false, nestedShownWithBlankOnly = true;
                     Click(screen, "GenerateTags", "GenerateTagsForm", find =>
@@ -162,7 +139,8 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
-                    var messages = Load(screen, "CENTRAL", 2025, 1, 1);
+                    screen.Load("CENTRAL", 2025, 1, 1);
+                    var messages = Screen.Messages();
                     Click(screen, "GenerateTags", "GenerateTagsForm", find =>
                     {
                         ((CheckBox)find("cbxBlankTagsOnly")).Checked = true;
@@ -171,7 +149,8 @@ namespace CountCycleEntry.Tests
                     Assert.Equal(new[] { "First tag generated: 0, Last tag generated: 0", "There is nothing to count for this cycle." }, messages);
                     Assert.Equal(0, Header("CENTRAL", 2025, 1, 1)["CycleStatus"]);
 
-                    messages = Load(screen, "CENTRAL", 2025, 1, 2);
+                    screen.Load("CENTRAL", 2025, 1, 2);
+                    messages = Screen.Messages();
                     bool sortShown = true;
                     object blankShown = null;
                     Click(screen, "GenerateTags", "GenerateTagsForm", find =>
@@ -197,7 +176,7 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
-                    Load(screen, "CENTRAL", 2024, 12, 1);
+                    screen.Load("CENTRAL", 2024, 12, 1);
                     Click(screen, "GenRecountTags");
                     Assert.Equal("3 4 5 19", Tags("CENTRAL", 2024, 12, 1));
                     Assert.Equal("BOLT-10", ServerStore.Select("CCTag", "TagNum = 19").Single()["PartNum"]);
@@ -212,7 +191,8 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
-                    var messages = Load(screen, "CENTRAL", 2025, 1, 2);
+                    screen.Load("CENTRAL", 2025, 1, 2);
+                    var messages = Screen.Messages();
                     var seen = new List<string>();
                     Click(screen, "VoidBlankTags", "VoidBlankTagsForm", find =>
                     {
@@ -255,7 +235,8 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
-                    var messages = Load(screen, "EAST", 2025, 2, 1);
+                    screen.Load("EAST", 2025, 2, 1);
+                    var messages = Screen.Messages();
                     Click(screen, "VoidBlankTags", "VoidBlankTagsForm", find =>
                     {
                         Press(find("voidBlankTagsPanel1.btnSelectAll"));
@@ -276,7 +257,7 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
-                    Load(screen, "CENTRAL", 2025, 1, 2);
+                    screen.Load("CENTRAL", 2025, 1, 2);
                     Assert.False(screen.Tool("RevStartCount").Enabled);
                     Click(screen, "StartCountSeq");
                     Assert.Equal(2, Header("CENTRAL", 2025, 1, 2)["CycleStatus"]);
@@ -299,13 +280,13 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
-                    Load(screen, "CENTRAL", 2025, 1, 2);
+                    screen.Load("CENTRAL", 2025, 1, 2);
                     Pick(screen.Grid(0), "PartNum", "PAINT-RED");
-                    var messages = Messages(DialogResult.No);
+                    var messages = Screen.Messages(DialogResult.No);
                     Click(screen, "VoidTagsPart");
                     Assert.Equal("Void all tags for part PAINT-RED / Gloss?", messages.Single());
                     Assert.Equal("6 7 8 9 10 11", Tags("CENTRAL", 2025, 1, 2));
-                    messages = Messages(DialogResult.Yes);
+                    messages = Screen.Messages(DialogResult.Yes);
                     Click(screen, "VoidTagsPart");
                     Assert.Single(messages);
                     Assert.Equal("6 8 9 10 11", Tags("CENTRAL", 2025, 1, 2));
@@ -320,13 +301,13 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
-                    Load(screen, "EAST", 2025, 2, 1);
+                    screen.Load("EAST", 2025, 2, 1);
                     Pick(screen.Grid(0), "PartNum", "BOLT-10");
-                    var messages = Messages(DialogResult.Yes, DialogResult.No);
+                    var messages = Screen.Messages(DialogResult.Yes, DialogResult.No);
                     Click(screen, "VoidTagsPart");
                     Assert.Equal("Part BOLT-10 has counted tags (12, 17). Void them and their counts?", messages.Last());
                     Assert.Equal("12 13 14 15 16 17 18", Tags("EAST", 2025, 2, 1));
-                    messages = Messages(DialogResult.Yes, DialogResult.Yes);
+                    messages = Screen.Messages(DialogResult.Yes, DialogResult.Yes);
                     Click(screen, "VoidTagsPart");
                     Assert.Equal(2, messages.Count);
                     Assert.Equal("13 14 15 16 18", Tags("EAST", 2025, 2, 1));
@@ -341,7 +322,8 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
-                    var messages = Load(screen, "CENTRAL", 2025, 1, 2);
+                    screen.Load("CENTRAL", 2025, 1, 2);
+                    var messages = Screen.Messages();
                     Pick(screen.Grid(1), "PCID", "PLT-400");
                     Click(screen, "VoidTagsPCID");
                     Assert.Equal("Void all tags for PCID PLT-400?", messages.Single());
@@ -358,15 +340,15 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
-                    Load(screen, "EAST", 2025, 2, 1);
+                    screen.Load("EAST", 2025, 2, 1);
                     Pick(screen.Grid(1), "PCID", "PLT-500");
-                    var messages = Messages(DialogResult.Yes, DialogResult.No);
+                    var messages = Screen.Messages(DialogResult.Yes, DialogResult.No);
                     Click(screen, "VoidTagsPCID");
                     Assert.Equal("Container PLT-500 has counted tags (15). Void them and their counts?", messages.Last());
                     Assert.Equal("12 13 14 15 16 17 18", Tags("EAST", 2025, 2, 1));
                     var container = screen.Trans.CCPCIDView.dataView[screen.Trans.CCPCIDView.Row];
                     Assert.Equal(new object[] { "PLT-500", false, "" }, new[] { container["PCID"], container["VoidPCIDTags"], container["RowMod"] });
-                    messages = Messages(DialogResult.Yes, DialogResult.Yes);
+                    messages = Screen.Messages(DialogResult.Yes, DialogResult.Yes);
                     Click(screen, "VoidTagsPCID");
                     Assert.Equal(2, messages.Count);
                     Assert.Equal("12 13 14 17 18", Tags("EAST", 2025, 2, 1));
