@@ -407,13 +407,20 @@ namespace Infragistics.Win.UltraWinGrid
         private string valueMember;
         private string displayMember;
         private bool initializing;
+        private bool quiet;
 
         public UltraCombo()
         {
             this.DisplayLayout = new UltraGridLayout(null);
             this.Rows = new UltraGridRowsCollection(this.bound, this);
             this.bound.ListChanged += (s, e) => this.Fill();
-            this.box.SelectionChangeCommitted += (s, e) => this.SetValue(this.box.SelectedIndex < 0 ? null : this.Field(this.items[this.box.SelectedIndex], this.valueMember));
+            this.box.SelectedIndexChanged += (s, e) =>
+            {
+                if (!this.quiet && this.box.SelectedIndex >= 0)
+                {
+                    this.SetValue(this.Field(this.items[this.box.SelectedIndex], this.valueMember));
+                }
+            };
             this.box.DropDown += (s, e) =>
             {
                 CancelEventArgs args = new CancelEventArgs();
@@ -545,7 +552,19 @@ namespace Infragistics.Win.UltraWinGrid
                 this.box.Items.Add(Convert.ToString(this.Field(item, display), CultureInfo.CurrentCulture));
             }
             this.box.EndUpdate();
-            this.box.SelectedIndex = this.IndexOf(this.value);
+            this.ShowValue();
+        }
+
+        /// <summary>Selects the value's row; a value with no row in the list is shown as its text.</summary>
+        private void ShowValue()
+        {
+            this.quiet = true;
+            int index = this.IndexOf(this.value);
+            bool asText = index < 0 && this.value != null;
+            this.box.DropDownStyle = asText ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+            this.box.SelectedIndex = index;
+            this.box.Text = asText ? Convert.ToString(this.value, CultureInfo.CurrentCulture) : this.box.Text;
+            this.quiet = false;
         }
 
         private void SetValue(object newValue)
@@ -553,7 +572,7 @@ namespace Infragistics.Win.UltraWinGrid
             newValue = newValue is DBNull ? null : newValue;
             bool changed = !Same(newValue, this.value);
             this.value = newValue;
-            this.box.SelectedIndex = this.IndexOf(newValue);
+            this.ShowValue();
             if (changed)
             {
                 this.OnValueChanged(EventArgs.Empty);

@@ -220,10 +220,6 @@ namespace Ice.Lib.Framework
                         break;
                     case EpiUltraCombo combo:
                         combo.Value = value == DBNull.Value ? null : value;
-                        if (combo.SelectedRow == null)
-                        {
-                            combo.Text = Convert.ToString(value);
-                        }
                         break;
                     case EpiDateTimeEditor date:
                         date.Value = value == DBNull.Value ? null : value;
