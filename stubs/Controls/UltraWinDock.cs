@@ -115,6 +115,10 @@ namespace Infragistics.Win.UltraWinDock
                 foreach (DockableControlPane pane in panes)
                 {
                     pane.Control.Dock = DockStyle.Fill;
+                    if (pane.Control is ScrollableControl scrollable)
+                    {
+                        scrollable.AutoScroll = true;
+                    }
                     if (content is TabControl)
                     {
                         pane.Tab = new TabPage(pane.Text ?? pane.Key ?? string.Empty);
