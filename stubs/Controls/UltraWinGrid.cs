@@ -769,40 +769,20 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    public class ColumnsCollection : IEnumerable<UltraGridColumn>
+    public class ColumnsCollection : KeyedList<UltraGridColumn>
     {
-        private readonly List<UltraGridColumn> columns = new List<UltraGridColumn>();
         private readonly UltraGridBand band;
 
         internal ColumnsCollection(UltraGridBand band)
+            : base(i => i.Key, "grid column")
         {
             this.band = band;
-        }
-
-        public int Count
-        {
-            get { return this.columns.Count; }
-        }
-
-        public UltraGridColumn this[int index]
-        {
-            get { return this.columns[index]; }
-        }
-
-        public UltraGridColumn this[string key]
-        {
-            get { return this.columns.Find(c => c.Key == key) ?? throw new KeyNotFoundException("No grid column '" + key + "'."); }
-        }
-
-        public bool Exists(string key)
-        {
-            return this.columns.Exists(c => c.Key == key);
         }
 
         public UltraGridColumn Add(string key)
         {
             UltraGridColumn column = new UltraGridColumn(key);
-            column.Header.VisiblePosition = this.columns.Count == 0 ? 0 : this.columns.Max(c => c.Header.VisiblePosition) + 1;
+            column.Header.VisiblePosition = this.Items.Count == 0 ? 0 : this.Items.Max(c => c.Header.VisiblePosition) + 1;
             this.AddRange(new object[] { column });
             return column;
         }
@@ -812,19 +792,9 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (UltraGridColumn column in columns)
             {
                 column.Band = this.band;
-                this.columns.Add(column);
+                this.Items.Add(column);
             }
             this.band.Changed(null);
-        }
-
-        public IEnumerator<UltraGridColumn> GetEnumerator()
-        {
-            return this.columns.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return this.GetEnumerator();
         }
 
         /// <summary>Adds a column (placed last) for every bound field that has none yet.</summary>

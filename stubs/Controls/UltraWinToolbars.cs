@@ -257,34 +257,14 @@ namespace Infragistics.Win.UltraWinToolbars
         }
     }
 
-    public class UltraToolbarsCollection : IEnumerable<UltraToolbar>
+    public class UltraToolbarsCollection : KeyedList<UltraToolbar>
     {
-        private readonly List<UltraToolbar> toolbars = new List<UltraToolbar>();
         private readonly UltraToolbarsManager manager;
 
         internal UltraToolbarsCollection(UltraToolbarsManager manager)
+            : base(i => i.Key, "toolbar")
         {
             this.manager = manager;
-        }
-
-        public int Count
-        {
-            get { return this.toolbars.Count; }
-        }
-
-        public UltraToolbar this[int index]
-        {
-            get { return this.toolbars[index]; }
-        }
-
-        public UltraToolbar this[string key]
-        {
-            get { return this.toolbars.Find(t => t.Key == key) ?? throw new KeyNotFoundException("No toolbar '" + key + "'."); }
-        }
-
-        public bool Exists(string key)
-        {
-            return this.toolbars.Exists(t => t.Key == key);
         }
 
         public void Add(UltraToolbar toolbar)
@@ -297,19 +277,9 @@ namespace Infragistics.Win.UltraWinToolbars
             foreach (UltraToolbar toolbar in toolbars)
             {
                 toolbar.Manager = this.manager;
-                this.toolbars.Add(toolbar);
+                this.Items.Add(toolbar);
             }
             this.manager.Build();
-        }
-
-        public IEnumerator<UltraToolbar> GetEnumerator()
-        {
-            return this.toolbars.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return this.GetEnumerator();
         }
     }
 
@@ -343,39 +313,19 @@ namespace Infragistics.Win.UltraWinToolbars
         internal UltraToolbarsManager Manager { get; set; }
     }
 
-    public class ToolsCollection : IEnumerable<ToolBase>
+    public class ToolsCollection : KeyedList<ToolBase>
     {
-        private readonly List<ToolBase> tools = new List<ToolBase>();
         private readonly object owner;
 
         internal ToolsCollection(object owner)
+            : base(i => i.Key, "tool")
         {
             this.owner = owner;
-        }
-
-        public int Count
-        {
-            get { return this.tools.Count; }
-        }
-
-        public ToolBase this[int index]
-        {
-            get { return this.tools[index]; }
-        }
-
-        public ToolBase this[string key]
-        {
-            get { return this.tools.Find(t => t.Key == key) ?? throw new KeyNotFoundException("No tool '" + key + "'."); }
         }
 
         internal UltraToolbarsManager Manager
         {
             get { return this.owner as UltraToolbarsManager ?? (this.owner as UltraToolbar)?.Manager ?? (this.owner as ToolBase)?.Manager; }
-        }
-
-        public bool Exists(string key)
-        {
-            return this.tools.Exists(t => t.Key == key);
         }
 
         public ToolBase Add(ToolBase tool)
@@ -389,19 +339,9 @@ namespace Infragistics.Win.UltraWinToolbars
             foreach (ToolBase tool in tools)
             {
                 tool.Owner = this;
-                this.tools.Add(tool);
+                this.Items.Add(tool);
             }
             this.Manager?.Build();
-        }
-
-        public IEnumerator<ToolBase> GetEnumerator()
-        {
-            return this.tools.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return this.GetEnumerator();
         }
     }
 
