@@ -283,6 +283,13 @@ namespace Ice.Lib.Framework
             this.grid = grid;
             this.view = view;
             grid.SetDataBinding(view.dataView, null);
+            foreach (DataColumn column in view.Table.Columns)
+            {
+                if (true.Equals(column.ExtendedProperties[kw.ReadOnly]) && grid.DisplayLayout.Bands[0].Columns.Exists(column.ColumnName))
+                {
+                    grid.DisplayLayout.Bands[0].Columns[column.ColumnName].CellActivation = Activation.NoEdit;
+                }
+            }
             view.Bindings.Add(this);
             grid.Disposed += (s, e) => view.Bindings.Remove(this);
             grid.Enter += (s, e) => trans.EnterView(view);
@@ -301,13 +308,6 @@ namespace Ice.Lib.Framework
             refreshing = true;
             try
             {
-                foreach (DataColumn column in view.Table.Columns)
-                {
-                    if (true.Equals(column.ExtendedProperties[kw.ReadOnly]) && grid.DisplayLayout.Bands[0].Columns.Exists(column.ColumnName))
-                    {
-                        grid.DisplayLayout.Bands[0].Columns[column.ColumnName].CellActivation = Activation.NoEdit;
-                    }
-                }
                 if (view.HasRow && view.Row < grid.Rows.Count && (grid.ActiveRow == null || grid.ActiveRow.Index != view.Row))
                 {
                     grid.ActiveRow = grid.Rows[view.Row];

@@ -199,16 +199,16 @@ namespace Ice.Lib.Framework
 
         public void NotifyAll()
         {
-            foreach (EpiDataView view in views.Values.ToList())
-            {
-                view.Notify(new EpiNotifyArgs(this, view.Row, NotifyType.Initialize));
-            }
+            NotifyAll(NotifyType.Initialize, null);
         }
 
-        public void NotifyAll(NotifyType type, EpiDataView view)
+        /// <summary>Notifies every view once; the given view with the given type, the others with Initialize.</summary>
+        public void NotifyAll(NotifyType type, EpiDataView first)
         {
-            view.Notify(new EpiNotifyArgs(this, view.Row, type));
-            NotifyAll();
+            foreach (EpiDataView view in views.Values.ToList())
+            {
+                view.Notify(new EpiNotifyArgs(this, view.Row, view == first ? type : NotifyType.Initialize));
+            }
         }
 
         protected void OnDataChanged()
