@@ -215,7 +215,7 @@ namespace Erp.UI.App.CountCycleEntry
             hdrTable.Columns.Add("CCMonth");
             hdrTable.Columns.Add("CycleSeq");
             hdrTable.Columns.Add("CycleDate");
-            hdrTable.Columns.Add("FullPhysical");
+            hdrTable.Columns.Add("FullPhysical").DefaultValue = false;
             hdrTable.Columns.Add("CycleStatus");
             hdrTable.Columns.Add("TranDocTypeID");
             hdrTable.Columns.Add("CCHdrWarehseDescription");
@@ -236,7 +236,6 @@ namespace Erp.UI.App.CountCycleEntry
             // The search table always holds exactly one row; adapterClearDataSets restores it
             // after clearing. Every search property reads the current row.
             DataRow dRow = hdrTable.NewRow();
-            dRow["FullPhysical"] = false;
             hdrTable.Rows.Add(dRow);
             loadEpiDataView(CCSearchView, "CCSearch", hdrTable, true);
 

@@ -136,6 +136,10 @@ namespace CountCycleEntry.Tests
                     screen.Tool("ClearTool").PerformClick();
                     Assert.False(screen.Trans.CCHdrView.HasRow);
                     Assert.Equal(0, screen.Find<EpiUltraCombo>("cboYears").Rows.Count);
+                    List<string> messages = Screen.Messages();
+                    Choose(screen.Find<EpiUltraCombo>("cboWarehouseCode"), "CENTRAL");
+                    Assert.Empty(messages);
+                    Assert.Equal("CENTRAL", screen.Trans.CCHdrView.dataView[0]["WarehouseCode"]);
                     screen.Form.Close();
                     Assert.True(screen.Form.IsDisposed);
                 }

@@ -281,11 +281,9 @@ namespace CountCycleEntry.Tests
                     Assert.Equal("Erp.UI.DynAttrValueSetEntry", launch.Program);
                     Assert.Equal("AttrClassID=COLOR, AttributeSetID=1", launch.Values);
                     Assert.Equal("High gloss", screen.Trans.CCDtlView.dataView[row]["AttributeSetShortDescription"]);
-                    Item("Search").PerformClick();
-                    var search = (Erp.Adapters.InventoryAttributeSearchAdapter)typeof(Transaction)
-                        .GetField("inventoryAttributeSearchAdapter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen.Trans);
-                    Assert.Equal(new[] { "High gloss", "Matte" }, search.InventoryAttributeSearchList.InventoryAttributeSearch.Rows.Cast<DataRow>().Select(r => r["ShortDescription"]));
                     Assert.Empty(messages);
+                    Item("Search").PerformClick();
+                    Assert.Equal("High gloss - Gloss finish" + Environment.NewLine + "Matte - Matte finish", messages.Single());
                 }
             });
         }

@@ -191,6 +191,9 @@ namespace CountCycleEntry.Tests
             {
                 using (var screen = new Screen())
                 {
+                    // Blank tags 10 and 11 have been used: a part and a container were written on them.
+                    ServerStore.Data.Tables["CCTag"].Select("TagNum = 10").Single()["PartNum"] = "WASHER-10";
+                    ServerStore.Data.Tables["CCTag"].Select("TagNum = 11").Single()["TopLevelPCID"] = "PLT-400";
                     screen.Load("CENTRAL", 2025, 1, 2);
                     var messages = Screen.Messages();
                     var seen = new List<string>();
@@ -202,7 +205,7 @@ namespace CountCycleEntry.Tests
                         seen.Add(Selected(grid));
                         Press(find("voidBlankTagsPanel1.btnDeselect"));
                         seen.Add(Selected(grid));
-                        Tick(grid, 2);
+                        Tick(grid, 0);
                         Press(find("voidBlankTagsPanel1.btnVoidSelected"));
                         seen.Add(Rows(grid));
                         Press(find("voidBlankTagsPanel1.btnVoidAll"));
@@ -221,9 +224,9 @@ namespace CountCycleEntry.Tests
                         seen.Add(Rows(pcids));
                         Press(find("voidBlankPCIDTagsPanel1.btnCancel"));
                     });
-                    Assert.Equal(new[] { "6 7 9 10", "xxxx", "----", "6 7 10", "6 7", "8 11", "xx", "8", "" }, seen);
+                    Assert.Equal(new[] { "9 10", "xx", "--", "10", "10", "11", "x", "11", "" }, seen);
                     Assert.Empty(messages);
-                    Assert.Equal("6 7", Tags("CENTRAL", 2025, 1, 2));
+                    Assert.Equal("6 7 8 10", Tags("CENTRAL", 2025, 1, 2));
                 }
             });
         }
@@ -241,11 +244,11 @@ namespace CountCycleEntry.Tests
                     {
                         Press(find("voidBlankTagsPanel1.btnSelectAll"));
                         Press(find("voidBlankTagsPanel1.btnVoidSelected"));
-                        Assert.Equal("12 17", Rows(find("voidBlankTagsPanel1.grdVoidBlankTags")));
+                        Assert.Equal("17", Rows(find("voidBlankTagsPanel1.grdVoidBlankTags")));
                         Press(find("voidBlankTagsPanel1.btnCancel"));
                     });
-                    Assert.Equal("These tags hold counts and were not voided: 12, 17.", messages.Single());
-                    Assert.Equal("12 15 16 17", Tags("EAST", 2025, 2, 1));
+                    Assert.Equal("These tags hold counts and were not voided: 17.", messages.Single());
+                    Assert.Equal("12 13 14 15 16 17", Tags("EAST", 2025, 2, 1));
                 }
             });
         }

@@ -338,15 +338,15 @@ namespace Erp.Adapters
             Send(header);
         }
 
-        /// <summary>Loads all the cycle's tags (none selected for void); open tells whether it has blank tags.</summary>
+        /// <summary>Loads the cycle's blank tags, used or not (none selected for void); open tells whether it has any.</summary>
         public void GetBlankTags(ref bool open)
         {
             var header = Header();
             Describe(header);
-            var tags = Children("CCTag", header, "TagNum");
+            var tags = Children("CCTag", header, "TagNum").Where(t => (bool)t["BlankTag"]).ToArray();
             cCTagData.Clear();
             Merge(cCTagData.CCTag, tags, true);
-            open = tags.Any(t => (bool)t["BlankTag"]);
+            open = tags.Length > 0;
             Send(header);
         }
 

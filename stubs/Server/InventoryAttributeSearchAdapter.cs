@@ -24,7 +24,7 @@ namespace Erp.Adapters
             InventoryAttributeSearchList.Clear();
         }
 
-        /// <summary>Lists the store's attribute sets of SearchAttrClassID that match the PreLoadSearchFilter (e.g. "Active = 1").</summary>
+        /// <summary>Lists the store's attribute sets of SearchAttrClassID that match the PreLoadSearchFilter (e.g. "Active = 1") and shows them, as the host's search window would.</summary>
         public DialogResult InvokeSearch(SearchOptions options)
         {
             if (options.DataSetMode == DataSetMode.NewRow)
@@ -42,6 +42,8 @@ namespace Erp.Adapters
                 InventoryAttributeSearchList.InventoryAttributeSearch.Rows.Add(row.ItemArray);
             }
             InventoryAttributeSearchList.AcceptChanges();
+            Ice.Lib.EpiMessageBox.Show(rows.Length == 0 ? "No attribute sets match the search."
+                : string.Join(System.Environment.NewLine, rows.Select(r => r["ShortDescription"] + " - " + r["Description"])), "Attribute Set Search");
             return rows.Length > 0 ? DialogResult.OK : DialogResult.Cancel;
         }
     }
