@@ -19,7 +19,8 @@ namespace Erp.UI.App.CountCycleEntry
             // This builds one dock area docked left, with the tags and PCID tags panels as tabs
             // along the bottom. The PCID tags window starts at x -10000, out of view.
             this.InitializeComponent();
-            
+            // The panel fills the form, so the sheets keep the room that they grow into with the font.
+            this.Dock = System.Windows.Forms.DockStyle.Fill;
         }
         #endregion
 

@@ -200,6 +200,7 @@ namespace CountCycleEntry.Tests
                     Click(screen, "VoidBlankTags", "VoidBlankTagsForm", find =>
                     {
                         var grid = (EpiUltraGrid)find("voidBlankTagsPanel1.grdVoidBlankTags");
+                        Assert.True(find("voidBlankTagsPanel1").ClientRectangle.Contains(find("voidBlankTagsPanel1.btnCancel").Bounds));
                         seen.Add(Rows(grid));
                         Press(find("voidBlankTagsPanel1.btnSelectAll"));
                         seen.Add(Selected(grid));
@@ -213,6 +214,7 @@ namespace CountCycleEntry.Tests
 
                         ShowTab(find("voidBlankPCIDTagsPanel1"));
                         var pcids = (EpiUltraGrid)find("voidBlankPCIDTagsPanel1.grdVoidBlankTags");
+                        Assert.True(find("voidBlankPCIDTagsPanel1").ClientRectangle.Contains(find("voidBlankPCIDTagsPanel1.btnCancel").Bounds));
                         seen.Add(Rows(pcids));
                         Press(find("voidBlankPCIDTagsPanel1.btnSelectAll"));
                         seen.Add(Selected(pcids));
