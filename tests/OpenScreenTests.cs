@@ -26,6 +26,7 @@ namespace CountCycleEntry.Tests
                     {
                         Assert.False(string.IsNullOrEmpty(screen.Tool(key).Text));
                     }
+                    Assert.Empty(((ToolStripDropDownItem)actions).DropDownItems.Cast<ToolStripItem>().Where(i => i.Enabled).Select(i => i.Name));
                 }
             });
         }

@@ -105,6 +105,7 @@ namespace Ice.Lib.Framework
                 {
                     combo.RefreshComboList();
                 }
+                Trans.NotifyAll();
             }
             OnFormLoaded();
         }
