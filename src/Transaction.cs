@@ -875,7 +875,7 @@ namespace Erp.UI.App.CountCycleEntry
 
             if (blankPCIDs)
             {
-                CCTagPCIDView.Notify(new EpiNotifyArgs(this, CCTagView.Row, EpiTransaction.NotifyType.Initialize));
+                CCTagPCIDView.Notify(new EpiNotifyArgs(this, CCTagPCIDView.Row, EpiTransaction.NotifyType.Initialize));
             }
             else
             {

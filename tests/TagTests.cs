@@ -234,6 +234,32 @@ namespace CountCycleEntry.Tests
         }
 
         [Fact]
+        public void VoidingBlankPCIDTagsKeepsThePCIDGridsRow()
+        {
+            Ui.Run(() =>
+            {
+                using (var screen = new Screen())
+                {
+                    // Both blank container tags are in use, so Void all unused voids neither.
+                    ServerStore.Data.Tables["CCTag"].Select("TagNum = 8").Single()["BlankTag"] = true;
+                    ServerStore.Data.Tables["CCTag"].Select("TagNum = 11").Single()["TopLevelPCID"] = "PLT-400";
+                    screen.Load("CENTRAL", 2025, 1, 2);
+                    object active = null;
+                    Click(screen, "VoidBlankTags", "VoidBlankTagsForm", find =>
+                    {
+                        Pick((EpiUltraGrid)find("voidBlankTagsPanel1.grdVoidBlankTags"), "TagNum", 10);
+                        ShowTab(find("voidBlankPCIDTagsPanel1"));
+                        var pcids = (EpiUltraGrid)find("voidBlankPCIDTagsPanel1.grdVoidBlankTags");
+                        Press(find("voidBlankPCIDTagsPanel1.btnVoidAll"));
+                        active = Rows(pcids) + " " + pcids.ActiveRow.Cells["TagNum"].Value;
+                        Press(find("voidBlankPCIDTagsPanel1.btnCancel"));
+                    });
+                    Assert.Equal("8 11 8", active);
+                }
+            });
+        }
+
+        [Fact]
         public void TagsHoldingCountsAreNotVoidedAndAreReported()
         {
             Ui.Run(() =>
