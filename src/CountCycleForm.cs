@@ -1034,8 +1034,8 @@ namespace Erp.UI.App.CountCycleEntry
                 case "VoidBlankTags":
                     // When GetBlankTags(false) returns false, the void-blank-tags dialog is never
                     // opened.
-                    bool filterWhenZero1 = this.trans.GetBlankTags(false);
-                    if (!filterWhenZero1)
+                    bool hasBlankTags = this.trans.GetBlankTags(false);
+                    if (!hasBlankTags)
                         break;
 
                     using (Erp.UI.App.CountCycleEntry.VoidBlankTagsForm voidTagsForm = new Erp.UI.App.CountCycleEntry.VoidBlankTagsForm(trans))
@@ -1117,14 +1117,14 @@ namespace Erp.UI.App.CountCycleEntry
                     // breaking also skips base.OnClickMiscTool.
                     if (!this.trans.CCDtlView.HasRow)
                         return;
-                    string lookUp = this.trans.CCDtlView.dataView[trans.CCDtlView.Row]["AttributeSetShortDescription"].ToString();
-                    string nextLookUp = this.trans.CCDtlView.dataView[trans.CCDtlView.Row]["PartNum"].ToString();
+                    string attributeSetShortDescription = this.trans.CCDtlView.dataView[trans.CCDtlView.Row]["AttributeSetShortDescription"].ToString();
+                    string partText = this.trans.CCDtlView.dataView[trans.CCDtlView.Row]["PartNum"].ToString();
                     // Example: part "P100" with attribute text "Red" is shown as "P100 / Red";
                     // without attribute text only "P100" is shown.
-                    nextLookUp = String.IsNullOrEmpty(lookUp) ? nextLookUp : nextLookUp + " / " + lookUp;
+                    partText = String.IsNullOrEmpty(attributeSetShortDescription) ? partText : partText + " / " + attributeSetShortDescription;
 
                     string MsgStr = EpiString.GetString("VoidTagsByPartQuestion");
-                    MsgStr = MsgStr.Replace("{0}", nextLookUp);
+                    MsgStr = MsgStr.Replace("{0}", partText);
 
                     if (EpiMessageBox.Show(MsgStr, EpiString.GetString("VoidTagsByPart"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
                         return;
@@ -1145,10 +1145,10 @@ namespace Erp.UI.App.CountCycleEntry
                     if (cMessage != string.Empty)
                     {
                         diaInfo.Message = cMessage;
-                        Boolean keyone = EpiMessageBox.ShowLocale(diaInfo.Message, diaInfo.Title, diaInfo.Buttons, diaInfo.Icon)
+                        Boolean voidCountedTags = EpiMessageBox.ShowLocale(diaInfo.Message, diaInfo.Title, diaInfo.Buttons, diaInfo.Icon)
                                                     == DialogResult.Yes;
 
-                        if (keyone == true)
+                        if (voidCountedTags == true)
                         {
                             // Both void paths run inside pushRetrieving so setting VoidPartTags
                             // does not raise the usual change handling while the void is applied.

@@ -531,9 +531,9 @@ namespace Erp.UI.App.CountCycleEntry
             switch (EpiBinding)
             {
                 case "CCHdr.Search":
-                    SearchOptions challengeForm = SearchOptions.CreateSearchForm(DataSetMode.RowSet);
-                    challengeForm.PreLoadSearchFilter = "Plant = '" + (session.PlantID ?? string.Empty).Replace("'", "''") + "'";
-                    InvokeSearch(challengeForm);
+                    SearchOptions searchOptions = SearchOptions.CreateSearchForm(DataSetMode.RowSet);
+                    searchOptions.PreLoadSearchFilter = "Plant = '" + (session.PlantID ?? string.Empty).Replace("'", "''") + "'";
+                    InvokeSearch(searchOptions);
                     break;
                 // The message logic depends on the returned range. last >= first means tags were
                 // reported. The pair 0,0 also passes that test, so the range is shown first,
@@ -759,22 +759,22 @@ namespace Erp.UI.App.CountCycleEntry
                     enable[4] = false;
                 }
 
-                // Void-all-unused (index 14) is blocked once any part detail or PCID row has
+                // Cancel (index 14) is blocked once any part detail or PCID row has
                 // PostStatus 1 or 2, even when CycleStatus is below 5. Both whole tables are
                 // scanned, not just the filtered views.
                 string sel = "PostStatus = 1 or PostStatus = 2";
-                bool disableVoidUnused = false;
+                bool disableCancelPI = false;
                 System.Data.DataRow[] drs = CCDtlView.dataView.Table.Select(sel);
                 if (drs.Length != 0)
                 {
-                    disableVoidUnused = true;
+                    disableCancelPI = true;
                 }
                 else
                 {
                     drs = CCPCIDView.dataView.Table.Select(sel);
                     if (drs.Length != 0)
                     {
-                        disableVoidUnused = true;
+                        disableCancelPI = true;
                     }
                 }
                 enable[5] = CCHdrView.dataView[CCHdrView.Row]["EnableVoidBlankTags"].Equals(true);
@@ -786,7 +786,7 @@ namespace Erp.UI.App.CountCycleEntry
                 enable[11] = Convert.ToInt32(CCHdrView.dataView[CCHdrView.Row]["CycleStatus"]) > 2 && Convert.ToInt32(CCHdrView.dataView[CCHdrView.Row]["CycleStatus"]) < 6;
                 enable[12] = Convert.ToInt32(CCHdrView.dataView[CCHdrView.Row]["CycleStatus"]) > 2 && Convert.ToInt32(CCHdrView.dataView[CCHdrView.Row]["CycleStatus"]) < 6;
                 enable[13] = Convert.ToInt32(CCHdrView.dataView[CCHdrView.Row]["CycleStatus"]) == 6;
-                enable[14] = Convert.ToInt32(CCHdrView.dataView[CCHdrView.Row]["CycleStatus"]) < 5 && !disableVoidUnused;
+                enable[14] = Convert.ToInt32(CCHdrView.dataView[CCHdrView.Row]["CycleStatus"]) < 5 && !disableCancelPI;
                 enable[15] = Convert.ToInt32(CCHdrView.dataView[CCHdrView.Row]["CycleStatus"]) > 2 && Convert.ToInt32(CCHdrView.dataView[CCHdrView.Row]["CycleStatus"]) < 6 && trackedNumberSerialPart;
                 enable[16] = Convert.ToInt32(CCHdrView.dataView[CCHdrView.Row]["CycleStatus"]) > 2 && Convert.ToInt32(CCHdrView.dataView[CCHdrView.Row]["CycleStatus"]) < 6;
 
