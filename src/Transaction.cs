@@ -196,18 +196,18 @@ namespace Erp.UI.App.CountCycleEntry
             KeyFieldName = "CycleSeq";
             MainDataView = CCHdrView;
 
-            loadEpiDataView(CCHdrView, "CCHdr", (DataTable)adapter.CCCountCycleData.CCHdr, true);
-            loadEpiDataView(CCDtlView, "CCDtl", (DataTable)adapter.CCCountCycleData.CCDtl, true);
-            loadEpiDataView(CCTagView, "CCTag", (DataTable)adapter.cCTagData.CCTag, true);
+            loadEpiDataView(CCHdrView, "CCHdr", adapter.CCCountCycleData.CCHdr, true);
+            loadEpiDataView(CCDtlView, "CCDtl", adapter.CCCountCycleData.CCDtl, true);
+            loadEpiDataView(CCTagView, "CCTag", adapter.cCTagData.CCTag, true);
             // CCTagView and CCTagPCIDView share the CCTag table and are split only by the PCIDTag
             // filters set below. A change made through one view changes the same rows the other
             // view shows.
-            loadEpiDataView(CCTagPCIDView, "CCTagPCID", (DataTable)adapter.cCTagData.CCTag, true);
-            loadEpiDataView(CCPCIDView, "CCPCID", (DataTable)adapter.CCCountCycleData.CCPCID, true);
+            loadEpiDataView(CCTagPCIDView, "CCTagPCID", adapter.cCTagData.CCTag, true);
+            loadEpiDataView(CCPCIDView, "CCPCID", adapter.CCCountCycleData.CCPCID, true);
             CCPCIDView.StaticFilter = "PCID = TopLevelPCID";
             CCTagView.StaticFilter = "PCIDTag = false";
             CCTagPCIDView.StaticFilter = "PCIDTag = true";
-            CCHdrListView.dataView = new DataView((DataTable)adapter.CCCountCycleList.CCHdrList);
+            CCHdrListView.dataView = new DataView(adapter.CCCountCycleList.CCHdrList);
             Add("CCHdrList", CCHdrListView);
 
             hdrTable.Columns.Add("WarehouseCode");
@@ -1025,7 +1025,7 @@ namespace Erp.UI.App.CountCycleEntry
 
             if (useLegalNum)
             {
-                var result = (DialogResult)Erp.UI.App.LegalNumberPromptEntry.LegalNumberPromptArgs.Start(this, adapter.CCCountCycleData.LegalNumGenOpts, true);
+                var result = Erp.UI.App.LegalNumberPromptEntry.LegalNumberPromptArgs.Start(this, adapter.CCCountCycleData.LegalNumGenOpts, true);
                 if (result != DialogResult.OK)
                 {
                     validated = false;
